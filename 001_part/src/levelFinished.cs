@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 
 [Serializable]
-public class levelFinished : MonoBehaviour {
+public partial class levelFinished : MonoBehaviour {
 
 	CarExternalInput multi;
 	collision_detect col_det;

@@ -169,7 +169,7 @@ public class level_select : MonoBehaviour
     /// </summary>
     private int ekranOran;
 
-    private multiTouch multi;
+    private CarExternalInput multi;
 
     /// <summary>
     /// One flag per level, set true when that level's button is tapped, just before the scene

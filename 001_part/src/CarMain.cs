@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [System.Serializable]
-public class carScript : MonoBehaviour
+public class CarMain : MonoBehaviour
 {
     public WheelCollider FrontLeftWheel;
     public WheelCollider FrontRightWheel;
@@ -14,11 +14,13 @@ public class carScript : MonoBehaviour
     [System.NonSerialized]
     public static float EngineRPM;
     [System.NonSerialized]
-    public static float motorInput;
+    public static float gaz;
     [System.NonSerialized]
     public static float direksiyon;
     [System.NonSerialized]
     public static float fren;
+    [System.NonSerialized]
+    public static float elFreni;
 
     public virtual void Start()
     {
@@ -47,9 +49,9 @@ public class carScript : MonoBehaviour
         FrontLeftWheel.steerAngle = 28 * direksiyon;
         FrontRightWheel.steerAngle = 28 * direksiyon;
         // Torque is divided by the gear ratio, so a larger ratio gives less push; e.g. 230 / 5 =
-        // 46 times motorInput.
-        FrontLeftWheel.motorTorque = EngineTorque / GearRatio[CurrentGear] * motorInput;
-        FrontRightWheel.motorTorque = EngineTorque / GearRatio[CurrentGear] * motorInput;
+        // 46 times gaz.
+        FrontLeftWheel.motorTorque = EngineTorque / GearRatio[CurrentGear] * gaz;
+        FrontRightWheel.motorTorque = EngineTorque / GearRatio[CurrentGear] * gaz;
         FrontLeftWheel.brakeTorque = fren;
         FrontRightWheel.brakeTorque = fren;
     }
