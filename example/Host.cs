@@ -63,7 +63,7 @@ namespace Example
 						frames = Math.Max(1, (int)Math.Round(Number(words[1]) / Engine.FrameTime));
 						break;
 					case "hit":
-						GameObject.Find("car")?.SendMessage("OnCollisionEnter", new Collision(Engine.Asset(words[1])));
+						GameObject.Find("car")?.SendMessage("OnCollisionEnter", new Collision(Engine.Asset(line.Trim().Substring(4).Trim())));
 						break;
 					case "finish":
 						GameObject.Find("finish")?.SendMessage("OnTriggerEnter", GameObject.Find("car").GetComponent<Collider>());
@@ -115,8 +115,8 @@ namespace Example
 		{
 			output.WriteLine("[" + Application.loadedLevelName + "]");
 			foreach (DrawnControl control in Engine.Drawn)
-				output.WriteLine(Invariant($"  {control.kind} ({control.rect.x:0.#}, {control.rect.y:0.#}, {control.rect.width:0.#}, {control.rect.height:0.#}) \"{control.text}\" {control.style}")
-					+ (control.rotation != 0 ? Invariant($" turned {control.rotation:0.#}") : ""));
+				output.WriteLine(Invariant($"  {control.kind} ({control.rect.x:0.#}, {control.rect.y:0.#}, {control.rect.width:0.#}, {control.rect.height:0.#}) \"{control.text}\"")
+					+ (control.style != null ? " " + control.style : "") + (control.rotation != 0 ? Invariant($" turned {control.rotation:0.#}") : ""));
 			CarMain car = UnityEngine.Object.FindObjectsOfType<CarMain>().FirstOrDefault();
 			if (car != null)
 			{
