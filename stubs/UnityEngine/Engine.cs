@@ -108,7 +108,7 @@ namespace UnityEngine
 			{
 				if (!routine.owner.gameObject.inScene)
 					routines.Remove(routine);
-				else if (routines.Contains(routine) && Ready(routine))
+				else if (Ready(routine))
 					Step(routine);
 			}
 			Drawn.Clear();
