@@ -134,6 +134,7 @@ namespace Tests
 			play.Tap(Play.PanelNextLevel);
 			Assert.Equal(new[] { "lvl2(Clone)" }, Play.Placed);
 			Assert.False(Play.Shows("yildiz3"));
+			Assert.InRange(timer.timerStatic, 59.9f, 60f);
 
 			play.Do("key Escape");
 			Assert.Equal(new[] { "bos" }, Play.Styles("2"));
