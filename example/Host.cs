@@ -44,10 +44,8 @@ namespace Example
 				switch (words[0] + (words[0] == "more" ? " " + words[1] : ""))
 				{
 					case "down":
-						Input.SetTouch(int.Parse(words[1]), new Vector2(Number(words[2]), Number(words[3])), TouchPhase.Began);
-						break;
 					case "move":
-						Input.SetTouch(int.Parse(words[1]), new Vector2(Number(words[2]), Number(words[3])), TouchPhase.Moved);
+						Input.SetTouch(int.Parse(words[1]), new Vector2(Number(words[2]), Number(words[3])), words[0] == "down" ? TouchPhase.Began : TouchPhase.Moved);
 						break;
 					case "up":
 						Touch held = Input.touches.FirstOrDefault(t => t.fingerId == int.Parse(words[1]));
