@@ -266,6 +266,9 @@ namespace Tests
 			CarCollection fromReader = Converter.Deserialize<CarCollection>(new StringReader(xml));
 			Assert.Equal("Van", fromStream.Car.Single().Model);
 			Assert.Equal("7", fromReader.Car.Single().StockNumber);
+			Car roundTrip = Converter.Deserialize<CarCollection>(Converter.Serialize(fromStream)).Car.Single();
+			Assert.Equal("Blank", roundTrip.Make);
+			Assert.Equal("Van", Converter.Deserialize<CarCollection>("\uFEFF" + xml).Car.Single().Model);
 		}
 	}
 }

@@ -61,10 +61,10 @@ namespace XMLUtils
 
 		public static T Deserialize<T>(string content)
 		{
-			Stream target = null;
+			TextReader target = null;
 			try
 			{
-				target = GenerateStreamFromString(content);
+				target = new StreamReader(GenerateStreamFromString(content));
 				return Deserialize<T>(target);
 			}
 			finally
