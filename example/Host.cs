@@ -107,6 +107,9 @@ namespace Example
 
 		static float Number(string text) => float.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
 
+		/// <summary>The level layouts placed in the scene.</summary>
+		public static string[] Placed => UnityEngine.Object.FindObjectsOfType<Transform>().Select(t => t.gameObject.name).Where(n => n.StartsWith("lvl")).ToArray();
+
 		static MoreGameController MoreGames() => UnityEngine.Object.FindObjectsOfType<MoreGameController>().FirstOrDefault();
 
 		void Show()
@@ -122,7 +125,7 @@ namespace Example
 				output.WriteLine(Invariant($"  car: wheel {CarExternalInput.wheelAngle:0.#} direksiyon {CarMain.direksiyon} gaz {CarMain.gaz} fren {CarMain.fren} elFreni {CarMain.elFreni}")
 					+ Invariant($" steer {car.FrontLeftWheel.steerAngle:0.##} motor {car.FrontLeftWheel.motorTorque:0.#} brake {car.FrontLeftWheel.brakeTorque} rpm {CarMain.EngineRPM:0} gear {car.CurrentGear}")
 					+ Invariant($" pitch {car.audio.pitch:0.##} lights {input.stopLambasi.intensity} button {(input.vitesD.enabled ? "D" : "R")} time {timer.timerStatic:0.##}"));
-				output.WriteLine("  placed: " + string.Join(", ", UnityEngine.Object.FindObjectsOfType<Transform>().Select(t => t.gameObject.name).Where(n => n.StartsWith("lvl"))));
+				output.WriteLine("  placed: " + string.Join(", ", Placed));
 			}
 			RawImage image = MoreGames()?.DestinationImage;
 			if (image != null)

@@ -69,7 +69,7 @@ namespace Tests
 
 		public static bool Shows(string style) => Engine.Drawn.Any(c => c.style == style);
 
-		public static string[] Placed => UnityEngine.Object.FindObjectsOfType<Transform>().Select(t => t.gameObject.name).Where(n => n.StartsWith("lvl")).ToArray();
+		public static string[] Placed => Host.Placed;
 
 		public static T Find<T>() where T : Component => UnityEngine.Object.FindObjectsOfType<T>().Single();
 
