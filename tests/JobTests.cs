@@ -67,6 +67,9 @@ namespace Tests
 			Assert.Equal(new[] { 4f, 4f, 1f, 1f }, new[] { input.stopLambasi.intensity, input.stopLambasi2.intensity, input.stopLambasi3.intensity, input.stopLambasi4.intensity });
 			play.Do("up 2");
 			Assert.Equal((0f, 0f, 0f), (CarMain.fren, CarMain.elFreni, input.stopLambasi.intensity));
+			// The brake lifts on the frame the released wheel springs back to zero.
+			play.Do("down 2 " + Play.Brake, "down 0 " + Play.WheelTop, "move 0 " + Play.WheelRight, "up 0", "wait 0.125", "up 2");
+			Assert.Equal((0f, 0f, 0f), (CarMain.fren, CarMain.elFreni, input.stopLambasi.intensity));
 
 			play.Tap(Play.Gear);
 			Assert.Equal((false, true), (input.vitesD.enabled, input.vitesR.enabled));

@@ -697,11 +697,10 @@ using UnityEngine;
 					if (Mathf.Abs(dt)>Mathf.Abs(wheelAngle))
 					{
 						wheelAngle = 0;
-						return;
 					}
 					
 					// move towards zero
-					if (wheelAngle>0)
+					else if (wheelAngle>0)
 						wheelAngle-=dt;
 					else
 						wheelAngle+=dt;
