@@ -36,6 +36,11 @@ namespace UnityEngine
 		{
 			return Engine.scene.Where(g => g.active).SelectMany(g => g.components).OfType<T>().ToArray();
 		}
+
+		/// <summary>Frees an object; the scripts destroy only textures, and the stand-in keeps no pixels for them.</summary>
+		public static void Destroy(Object obj)
+		{
+		}
 	}
 
 	public sealed class GameObject : Object

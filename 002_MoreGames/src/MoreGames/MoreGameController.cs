@@ -38,6 +38,8 @@ namespace MoreGames
 		// for Next show image
 		private int LastShowedGameIndex;
 		private int LastShowedGamePictureIndex;
+		// The texture NextImage loaded last, freed when the next one replaces it.
+		private Texture2D loadedTexture;
 		private GameInfo CurrentGameInfo
 		{
 			get
@@ -226,6 +228,11 @@ namespace MoreGames
 					{
 						texture = LoadImageFromFile(path);
 						DestinationImage.texture = texture;
+						if (null != loadedTexture)
+						{
+							Destroy(loadedTexture);
+						}
+						loadedTexture = texture;
 					}
 					catch (Exception e)
 					{
@@ -454,9 +461,9 @@ namespace MoreGames
 			FileInfo[] files = di.GetFiles();
 			foreach (FileInfo file in files)
 			{
-				// Only files ending in this SecondKey's suffix are deleted, leaving other
-				// controllers' caches in place.
-				if (!file.Name.EndsWith(secondKey + ".png"))
+				// Only files ending in "_" + this SecondKey + ".png", as GetImagePath names them, are
+				// deleted, leaving other controllers' caches in place.
+				if (!file.Name.EndsWith("_" + secondKey + ".png"))
 					continue;
 
 				file.Delete();
