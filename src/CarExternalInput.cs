@@ -127,9 +127,7 @@ using UnityEngine;
 		
 		public virtual void Update ()
 		{
-					bool IfTrue = true;
-		
-					if( ShowGUI==IfTrue){
+					if( ShowGUI){
 						gazPedali.enabled = true;
 						frenPedali.enabled = true;
 						
@@ -143,7 +141,6 @@ using UnityEngine;
 		
 			
 				float aci;
-				aci = default(float);
 				
 				Vector2 pickPosition;
 			
@@ -711,7 +708,7 @@ using UnityEngine;
 
 			//Gaz
 			
-			if (gazDurumu == IfTrue && EndStateControl.EndGameState != true && gazDurumu == IfTrue && collision_detect.gameOverKontrol != true) {
+			if (gazDurumu && EndStateControl.EndGameState != true && collision_detect.gameOverKontrol != true) {
 
 					i = 0;
 					t = Input.touches;
@@ -723,7 +720,7 @@ using UnityEngine;
 					if (vitesDurumu == false) {
 							CarMain.gaz = 1f;
 					}
-			if (vitesDurumu == IfTrue) {
+			if (vitesDurumu) {
 							CarMain.fren = 1f;//Gerı
 			
 					}
@@ -760,7 +757,7 @@ using UnityEngine;
 					}
 			
 			//Fren
-			if (frenDurumu == IfTrue) {
+			if (frenDurumu) {
 				i = 0;
 				t = Input.touches;
 				len = t.Length;
@@ -813,7 +810,7 @@ using UnityEngine;
 		// A gear change takes two steps. A touch that begins on D records its finger, and on a
 		// later frame, if that finger is still down, the car switches to reverse and the buttons
 		// swap.
-		if(vitesKontrol==IfTrue && vitesR.enabled != IfTrue) {
+		if(vitesKontrol && !vitesR.enabled) {
 				
 			int i4 = 0;
 			Touch[] t4 = Input.touches;
@@ -832,7 +829,7 @@ using UnityEngine;
 				
 		} else {
 			// vites3 is true while in drive, so only the visible button listens for a press.
-			if (vites3 ==IfTrue) {
+			if (vites3) {
 					
 					int i5 = 0;
 					Touch[] t5 = Input.touches;
@@ -853,7 +850,7 @@ using UnityEngine;
 		
 		
 				// This mirrors the drive-to-reverse path, using touchId5 and the R button.
-				if(vitesKontrol2==IfTrue&& vitesD.enabled != IfTrue){
+				if(vitesKontrol2 && !vitesD.enabled){
 				
 			int i6 = 0;
 			Touch[] t6 = Input.touches;

@@ -43,12 +43,9 @@ public class gameOver : MonoBehaviour
 
     public virtual void OnGUI()
     {
-
-        bool gameControl = true;
-        int wheel = 0;
         // OnGUI runs every frame, so while the flag is set the controls are zeroed again on each
         // pass and the panel is redrawn.
-        if (collision_detect.gameOverKontrol2 == gameControl)
+        if (collision_detect.gameOverKontrol2)
         {
             //oyun bitti
             //nesneleri durdurduk
@@ -59,9 +56,9 @@ public class gameOver : MonoBehaviour
             //bu kutu içine game overı gönderdik
 
             timer.zamanDevam = false;
-            CarExternalInput.wheelAngle = wheel;
-            CarMain.direksiyon = wheel;
-            CarMain.gaz = wheel;
+            CarExternalInput.wheelAngle = 0;
+            CarMain.direksiyon = 0;
+            CarMain.gaz = 0;
             // The box starts a quarter of the width from the left and is half the screen wide and
             // tall, e.g. 1280x720 gives x=320, w=640.
             GUI.Box(new Rect(Screen.width - Screen.width / 1.333F, Screen.height - Screen.height / 1.23F, Screen.width / 2, Screen.height / 2), string.Empty);
@@ -82,7 +79,7 @@ public class gameOver : MonoBehaviour
             {
                 // wheelAngle is static and outlives the reload, so it is zeroed before the scene
                 // restarts.
-                CarExternalInput.wheelAngle = wheel;
+                CarExternalInput.wheelAngle = 0;
                 Application.LoadLevel(Application.loadedLevel);
             }
 

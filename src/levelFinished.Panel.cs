@@ -7,12 +7,10 @@ public partial class levelFinished : UnityEngine.MonoBehaviour {
 	/// includes the resets of timer and steering and every PlayerPrefs write.
 	/// </summary>
 	public virtual void OnGUI() {
-		// Every "== fin" test below is the same as testing for true.
-		bool fin = true;
 		// The whole panel, including every level block below, needs EndGameState true and
 		// gameOverKontrol false. A next-level click flips both, which hides the panel for the rest
 		// of this pass and for later ones.
-		if(EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+		if(EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 		{
 		// These three resets run on every GUI pass while the panel shows, not just once. Anything
 		// that sets them again between passes is undone on the next pass.
@@ -52,7 +50,7 @@ public partial class levelFinished : UnityEngine.MonoBehaviour {
 		}
 		
 //level1 Finished
-if(level_select.level1 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level1 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 
 // Stars for this run: timerStatic above 20 gives 3, above 6 gives 2, anything else gives 1. Both
@@ -118,7 +116,7 @@ if (PlayerPrefs.GetInt("levelStar_1") == 3) {
 		}
 }
 //level2 Finished
-if(level_select.level2 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level2 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 // The same rules apply with key levelStar_2. For example, a stored 3 and timerStatic 4 show one
 // star, while 3 stays saved.
@@ -164,7 +162,7 @@ if (PlayerPrefs.GetInt("levelStar_2") == 3) {
 		}
 }
 //level3 Finished
-if(level_select.level3 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level3 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 
 // Key levelStar_3. For example, a stored 2 and timerStatic 21 show three stars and save 3.
@@ -209,7 +207,7 @@ if (PlayerPrefs.GetInt("levelStar_3") == 3) {
 		}
 }
 //level4 Finished
-if(level_select.level4 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level4 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 
 // Key levelStar_4. For example, a stored 2 and timerStatic 5 show one star, while the stored 2 is
@@ -257,7 +255,7 @@ if (PlayerPrefs.GetInt("levelStar_4") == 3) {
 		}
 }
 //level5 Finished
-if(level_select.level5 == fin  && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level5 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 // Key levelStar_5. On a first clear GetInt returns 0, so timerStatic 12 lands in the last branch
 // and writes 2.
@@ -299,7 +297,7 @@ if (PlayerPrefs.GetInt("levelStar_5") == 3) {
 		}
 }
 //level6 Finished
-if(level_select.level6 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level6 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 
 // Key levelStar_6. For example, a stored 1 and timerStatic 20 write 2, because 20 is not above 20.
@@ -344,7 +342,7 @@ if (PlayerPrefs.GetInt("levelStar_6") == 3) {
 		}
 }
 //level7 Finished
-if(level_select.level7 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level7 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 
 // Key levelStar_7. For example, a stored 3 and timerStatic 30 show three stars, and 3 is written
@@ -389,7 +387,7 @@ if (PlayerPrefs.GetInt("levelStar_7") == 3) {
 		}
 }
 //level8 Finished
-if(level_select.level8 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level8 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 
 // Key levelStar_8. For example, a stored 1 and timerStatic 6 write 1 again, because 6 is not above
@@ -433,7 +431,7 @@ if (PlayerPrefs.GetInt("levelStar_8") == 3) {
 		}
 }
 //level9 Finished
-if(level_select.level9 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level9 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 
 // Key levelStar_9. For example, a stored 2 and timerStatic 7 show two stars and write 2 again.
@@ -476,7 +474,7 @@ if (PlayerPrefs.GetInt("levelStar_9") == 3) {
 		}
 }
 //level10 Finished
-if(level_select.level10 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level10 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 
 // Key levelStar_10. For example, a stored 3 and timerStatic 10 show two stars, while the saved
@@ -520,7 +518,7 @@ if (PlayerPrefs.GetInt("levelStar_10") == 3) {
 		}
 }
 //level11 Finished
-if(level_select.level11 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level11 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 
 // Key levelStar_11. For example, a stored 0 and timerStatic 0 write 1, since nothing at or below 6
@@ -564,7 +562,7 @@ if (PlayerPrefs.GetInt("levelStar_11") == 3) {
 		}
 }
 //level12 Finished
-if(level_select.level12 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level12 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 
 // Key levelStar_12. For example, a stored 2 and timerStatic 15 show two stars and leave the saved
@@ -610,7 +608,7 @@ if (PlayerPrefs.GetInt("levelStar_12") == 3) {
 		}
 }
 //level13 Finished
-if(level_select.level13 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level13 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 
 // Key levelStar_13. For example, a stored 1 and timerStatic 25 raise the saved value to 3.
@@ -652,7 +650,7 @@ if (PlayerPrefs.GetInt("levelStar_13") == 3) {
 		}
 }
 //level14 Finished
-if(level_select.level14 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level14 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 
 // Key levelStar_14. The thresholds are the same as for every other level: above 20, above 6,
@@ -696,7 +694,7 @@ if (PlayerPrefs.GetInt("levelStar_14") == 3) {
 		}
 }
 //level15 Finished
-if(level_select.level15 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level15 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 
 // Key levelStar_15. For example, a stored 3 and timerStatic 3 show one star, while 3 stays saved.
@@ -742,7 +740,7 @@ if (PlayerPrefs.GetInt("levelStar_15") == 3) {
 		}	
 }
 //level16 Finished
-if(level_select.level16 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level16 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {	
 // This is written before the rating, on every pass that shows level 16's panel, whatever stars the
 // run earns. The key is level17, not a levelStar_ key, and the value written is always 5.
@@ -789,7 +787,7 @@ if (PlayerPrefs.GetInt("levelStar_16") == 3) {
 		}
 }
 //level17 Finished
-if(level_select.level17 == fin && EndStateControl.EndGameState == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level17 && EndStateControl.EndGameState && collision_detect.gameOverKontrol == false)
 {		
 // Like the level17 write in the block above, this is done on every pass while level 17's panel
 // shows, before and apart from the star logic.
@@ -836,7 +834,7 @@ if (PlayerPrefs.GetInt("levelStar_17") == 3) {
 		}
 }
 //level18 Finished
-if(level_select.level18 == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level18 && collision_detect.gameOverKontrol == false)
 {		
 
 // From level 18 on, the block test leaves out EndGameState. The enclosing check at the top already
@@ -887,7 +885,7 @@ if (PlayerPrefs.GetInt("levelStar_18") == 3) {
 		}
 }	
 //level19 Finished
-if(level_select.level19 == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level19 && collision_detect.gameOverKontrol == false)
 {		
 // Key levelStar_19; the same rules apply. The enclosing check supplies the EndGameState condition.
 if (PlayerPrefs.GetInt("levelStar_19") == 3) {
@@ -932,7 +930,7 @@ if (PlayerPrefs.GetInt("levelStar_19") == 3) {
 
 }
 //level20 Finished
-if(level_select.level20 == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level20 && collision_detect.gameOverKontrol == false)
 {		
 // Key levelStar_20. For example, a stored 1 and timerStatic 8 save 2.
 if (PlayerPrefs.GetInt("levelStar_20") == 3) {
@@ -975,7 +973,7 @@ if (PlayerPrefs.GetInt("levelStar_20") == 3) {
 		}
 }
 //level21 Finished
-if(level_select.level21 == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level21 && collision_detect.gameOverKontrol == false)
 {		
 // Key levelStar_21. For example, a stored 3 and timerStatic 21 show three stars, and the saved
 // value is written as 3 again.
@@ -1020,7 +1018,7 @@ if (PlayerPrefs.GetInt("levelStar_21") == 3) {
 		}
 }
 //level22 Finished
-if(level_select.level22 == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level22 && collision_detect.gameOverKontrol == false)
 {		
 // Key levelStar_22. For example, a stored 2 and timerStatic 0 show one star and keep 2.
 if (PlayerPrefs.GetInt("levelStar_22") == 3) {
@@ -1063,7 +1061,7 @@ if (PlayerPrefs.GetInt("levelStar_22") == 3) {
 		}
 }
 //level23 Finished
-if(level_select.level23 == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level23 && collision_detect.gameOverKontrol == false)
 {		
 // Key levelStar_23. For example, a stored 0 and timerStatic 21 save 3 on a first clear.
 if (PlayerPrefs.GetInt("levelStar_23") == 3) {
@@ -1106,7 +1104,7 @@ if (PlayerPrefs.GetInt("levelStar_23") == 3) {
 		}
 }
 //level24 Finished
-if(level_select.level24 == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level24 && collision_detect.gameOverKontrol == false)
 {		
 
 // Key levelStar_24. For example, a stored 1 and timerStatic 14 save 2.
@@ -1151,7 +1149,7 @@ if (PlayerPrefs.GetInt("levelStar_24") == 3) {
 		}
 }
 //level25 Finished
-if(level_select.level25 == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level25 && collision_detect.gameOverKontrol == false)
 {		
 // Key levelStar_25. For example, a stored 2 and timerStatic 6 show one star and keep 2.
 if (PlayerPrefs.GetInt("levelStar_25") == 3) {
@@ -1194,7 +1192,7 @@ if (PlayerPrefs.GetInt("levelStar_25") == 3) {
 		}
 }
 //level26 Finished
-if(level_select.level26 == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level26 && collision_detect.gameOverKontrol == false)
 {		
 // Key levelStar_26. For example, a stored 3 and timerStatic 7 show two stars and keep 3.
 if (PlayerPrefs.GetInt("levelStar_26") == 3) {
@@ -1236,7 +1234,7 @@ if (PlayerPrefs.GetInt("levelStar_26") == 3) {
 		}
 }
 //level27 Finished
-if(level_select.level27 == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level27 && collision_detect.gameOverKontrol == false)
 {		
 // Key levelStar_27. For example, a stored 0 and timerStatic 6 write 1.
 if (PlayerPrefs.GetInt("levelStar_27") == 3) {
@@ -1279,7 +1277,7 @@ if (PlayerPrefs.GetInt("levelStar_27") == 3) {
 		}
 }
 //level28 Finished
-if(level_select.level28 == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level28 && collision_detect.gameOverKontrol == false)
 {		
 // Key levelStar_28. For example, a stored 2 and timerStatic 40 save 3.
 if (PlayerPrefs.GetInt("levelStar_28") == 3) {
@@ -1322,7 +1320,7 @@ if (PlayerPrefs.GetInt("levelStar_28") == 3) {
 		}
 }
 //level29 Finished
-if(level_select.level29 == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level29 && collision_detect.gameOverKontrol == false)
 {		
 // Key levelStar_29. For example, a stored 1 and timerStatic 1 write 1 again.
 if (PlayerPrefs.GetInt("levelStar_29") == 3) {
@@ -1365,7 +1363,7 @@ if (PlayerPrefs.GetInt("levelStar_29") == 3) {
 		}
 }
 //level30 Finished
-if(level_select.level30 == fin && collision_detect.gameOverKontrol == false)
+if(level_select.level30 && collision_detect.gameOverKontrol == false)
 {		
 // Key levelStar_30 for the last level. The rules are the same, and the stars drawn still reflect
 // only this run.

@@ -44,40 +44,38 @@ public GameObject lvl30;
 /// Awake runs before Start on the scene's objects, so the layout already exists when they start.
 /// </summary>
 void Awake () {
-    // Comparing a flag with trued gives the same result as testing the flag by itself.
-    bool trued = true;
     // Each check is independent, with no else. If several flags are true, every matching layout
     // spawns, stacked at the origin with no rotation. If no flag is true, nothing spawns.
-    if (level_select.level1 == trued){ Instantiate (lvl1, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level2 == trued){ Instantiate (lvl2, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level3 == trued){ Instantiate (lvl3, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level4 == trued){ Instantiate (lvl4, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level5 == trued){ Instantiate (lvl5, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level6 == trued){ Instantiate (lvl6, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level7 == trued){ Instantiate (lvl7, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level8 == trued){ Instantiate (lvl8, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level9 == trued){ Instantiate (lvl9, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level10 == trued){ Instantiate (lvl10, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level11 == trued){ Instantiate (lvl11, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level12 == trued){ Instantiate (lvl12, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level13 == trued){ Instantiate (lvl13, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level14 == trued){ Instantiate (lvl14, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level15 == trued){ Instantiate (lvl15, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level16 == trued){ Instantiate (lvl16, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level17 == trued){ Instantiate (lvl17, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level18 == trued){ Instantiate (lvl18, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level19 == trued){ Instantiate (lvl19, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level20 == trued){ Instantiate (lvl20, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level21 == trued){ Instantiate (lvl21, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level22 == trued){ Instantiate (lvl22, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level23 == trued){ Instantiate (lvl23, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level24 == trued){ Instantiate (lvl24, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level25 == trued){ Instantiate (lvl25, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level26 == trued){ Instantiate (lvl26, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level27 == trued){ Instantiate (lvl27, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level28 == trued){ Instantiate (lvl28, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level29 == trued){ Instantiate (lvl29, new Vector3 (0,0,0), Quaternion.identity);}
-    if (level_select.level30 == trued){ Instantiate (lvl30, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level1){ Instantiate (lvl1, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level2){ Instantiate (lvl2, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level3){ Instantiate (lvl3, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level4){ Instantiate (lvl4, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level5){ Instantiate (lvl5, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level6){ Instantiate (lvl6, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level7){ Instantiate (lvl7, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level8){ Instantiate (lvl8, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level9){ Instantiate (lvl9, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level10){ Instantiate (lvl10, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level11){ Instantiate (lvl11, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level12){ Instantiate (lvl12, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level13){ Instantiate (lvl13, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level14){ Instantiate (lvl14, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level15){ Instantiate (lvl15, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level16){ Instantiate (lvl16, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level17){ Instantiate (lvl17, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level18){ Instantiate (lvl18, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level19){ Instantiate (lvl19, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level20){ Instantiate (lvl20, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level21){ Instantiate (lvl21, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level22){ Instantiate (lvl22, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level23){ Instantiate (lvl23, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level24){ Instantiate (lvl24, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level25){ Instantiate (lvl25, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level26){ Instantiate (lvl26, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level27){ Instantiate (lvl27, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level28){ Instantiate (lvl28, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level29){ Instantiate (lvl29, new Vector3 (0,0,0), Quaternion.identity);}
+    if (level_select.level30){ Instantiate (lvl30, new Vector3 (0,0,0), Quaternion.identity);}
 }
 
 void Update () {
