@@ -740,18 +740,18 @@ using UnityEngine;
 			
 				}
 				} else {
-					int i3 = 0;
-					Touch[] t3 = Input.touches;
-					int len3 = t3.Length;
-					while (i3 < len3) {
+					i = 0;
+					t = Input.touches;
+					len = t.Length;
+					while (i < len) {
 				// New presses are only picked up while the pedal is not held. This branch also
 				// runs after the game has ended.
-				if (t3 [i3].phase == TouchPhase.Began && gazPedali.HitTest (t3 [i3].position)) {
+				if (t [i].phase == TouchPhase.Began && gazPedali.HitTest (t [i].position)) {
 					gazDurumu = true;			
-                	touchId2 = t3[i3].fingerId;
+                	touchId2 = t[i].fingerId;
 
 					}
-					i3++;
+					i++;
 				
 				}
 					}
@@ -812,11 +812,11 @@ using UnityEngine;
 		// swap.
 		if(vitesKontrol && !vitesR.enabled) {
 				
-			int i4 = 0;
-			Touch[] t4 = Input.touches;
-			int len4 = t4.Length;
-			while (i4 < len4) {
-				if (t4 [i4].fingerId == touchId4) {
+			i = 0;
+			t = Input.touches;
+			len = t.Length;
+			while (i < len) {
+				if (t [i].fingerId == touchId4) {
 					vitesR.enabled = true;
 					vitesD.enabled = false;
 					vitesDurumu = true;
@@ -824,23 +824,23 @@ using UnityEngine;
 					vites3 = false;
 				}
 				
-				++i4;
+				++i;
 			}
 				
 		} else {
 			// vites3 is true while in drive, so only the visible button listens for a press.
 			if (vites3) {
 					
-					int i5 = 0;
-					Touch[] t5 = Input.touches;
-					int len5 = t5.Length;
-					while (i5 < len5) {
-				if (t5 [i5].phase == TouchPhase.Began && vitesD.HitTest (t5 [i5].position)) {
-					touchId4 = t5[i5].fingerId;
+					i = 0;
+					t = Input.touches;
+					len = t.Length;
+					while (i < len) {
+				if (t [i].phase == TouchPhase.Began && vitesD.HitTest (t [i].position)) {
+					touchId4 = t[i].fingerId;
 					vitesKontrol = true;
 
 					}
-					++i5;
+					++i;
 				
 				}
 		
@@ -852,11 +852,11 @@ using UnityEngine;
 				// This mirrors the drive-to-reverse path, using touchId5 and the R button.
 				if(vitesKontrol2 && !vitesD.enabled){
 				
-			int i6 = 0;
-			Touch[] t6 = Input.touches;
-			int len6 = t6.Length;
-			while (i6 < len6) {
-				if (t6 [i6].fingerId == touchId5) {
+			i = 0;
+			t = Input.touches;
+			len = t.Length;
+			while (i < len) {
+				if (t [i].fingerId == touchId5) {
 				vitesR.enabled = false;
 				vitesD.enabled = true;
 				vitesDurumu = false;
@@ -864,22 +864,22 @@ using UnityEngine;
 				vites3 = true;
 				}
 				
-				++i6;
+				++i;
 			}
 				
 		} else {
 			if (vites3== false) {
 					
-					int i7 = 0;
-					Touch[] t7 = Input.touches;
-					int len7 = t7.Length;
-					while (i7 < len7) {
-				if (t7 [i7].phase == TouchPhase.Began && vitesR.HitTest (t7 [i7].position)) {
-					touchId5 = t7[i7].fingerId;
+					i = 0;
+					t = Input.touches;
+					len = t.Length;
+					while (i < len) {
+				if (t [i].phase == TouchPhase.Began && vitesR.HitTest (t [i].position)) {
+					touchId5 = t[i].fingerId;
 					vitesKontrol2 = true;
 
 					}
-					i7++;
+					i++;
 				
 				}
 			
@@ -887,17 +887,17 @@ using UnityEngine;
 			
 		}
 
-		int ie = 0;
-			Touch[] tt = Input.touches;
-			int lenn = tt.Length;
-			while (ie < lenn) {
-			if (tt [ie].phase == TouchPhase.Began && restart.HitTest (tt [ie].position)) {
+		i = 0;
+			t = Input.touches;
+			len = t.Length;
+			while (i < len) {
+			if (t [i].phase == TouchPhase.Began && restart.HitTest (t [i].position)) {
 
 			// Loading the level runs Start again, which resets the static wheel and GUI flags.
 			Application.LoadLevel ("TheCity");
 			
 			}
-				ie++;
+				i++;
 		
 		}
 		
