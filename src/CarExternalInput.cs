@@ -85,7 +85,7 @@ using UnityEngine;
 		
 		public virtual void Awake ()
 		{
-			m_CarControl = ((CarControl)GetComponent(typeof(CarControl)) as CarControl);
+			m_CarControl = GetComponent(typeof(CarControl)) as CarControl;
 		}
 
 

@@ -493,7 +493,7 @@ namespace MoreGames
 
 			// Each controller is told its cache is gone, so each one downloads again on its next
 			// check.
-			MoreGameController[] others = FindObjectsOfType<MoreGameController>() as MoreGameController[];
+			MoreGameController[] others = FindObjectsOfType<MoreGameController>();
 			foreach (MoreGameController other in others)
 			{
 				other.Cleared();
