@@ -27,7 +27,7 @@ namespace MoreGames
 		public string SecondKey;
 		[Tooltip("Milisecond")]
 		public int CheckPeriod = 1 * 24 * 60 * 60 * 1000;	// 1 day
-		private Coroutine routineDonwloader;
+		private Coroutine routineDownloader;
 		public LatestGameCollection LatestGameCollection;
 		private DateTime lastDownload;
 
@@ -158,10 +158,10 @@ namespace MoreGames
 		{
 			// Only one download runs at a time; the handle is cleared on every exit path of
 			// RoutineDownload.
-			if (null != routineDonwloader)
+			if (null != routineDownloader)
 				return;
 
-			routineDonwloader = StartCoroutine(RoutineDownload());
+			routineDownloader = StartCoroutine(RoutineDownload());
 		}
 
 		[ContextMenu("Next Image")]
@@ -274,7 +274,7 @@ namespace MoreGames
 		{
 			get
 			{
-				return (null != routineDonwloader);	
+				return (null != routineDownloader);	
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace MoreGames
 			if (!String.IsNullOrEmpty(www.error))
 			{
 				Debug.LogError(www.error);
-				routineDonwloader = null;
+				routineDownloader = null;
 				yield break;
 			}
 
@@ -310,7 +310,7 @@ namespace MoreGames
 			}
 			catch (Exception e)
 			{
-				routineDonwloader = null;
+				routineDownloader = null;
 				Debug.LogError(e);
 				yield break;
 			}
@@ -363,13 +363,13 @@ namespace MoreGames
 						yield return c;
 					}
 
-					routineDonwloader = null;
+					routineDownloader = null;
 
 					NextImage();
 				}
 			}
 
-			routineDonwloader = null;
+			routineDownloader = null;
 		}
 
 		/// <summary>
