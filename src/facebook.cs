@@ -5,7 +5,7 @@ using UnityEngine;
 public class facebook : MonoBehaviour
 {
     public RaycastHit hit;
-    string moreGames = "https://www.facebook.com/ExampleGameStudio";
+    string facebookPage = "https://www.facebook.com/ExampleGameStudio";
 
     public virtual void Start()
     {
@@ -17,7 +17,7 @@ public class facebook : MonoBehaviour
         // are ignored.
         if (Input.GetMouseButtonDown(0) && collider.Raycast(Camera.main.ScreenPointToRay(Input.mousePosition), out hit, Mathf.Infinity))
         {
-            Application.OpenURL(moreGames);
+            Application.OpenURL(facebookPage);
         }
     }
 }
