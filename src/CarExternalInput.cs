@@ -35,10 +35,10 @@ using UnityEngine;
 		/// -1 matches no finger until the wheel is grabbed.
 		/// </summary>
 		private int touchId = -1;
-		private int touchId2 = 1;
-		private int touchId3 = 2;
-		private int touchId4 = 3;
-		private int touchId5 = 4;
+		private int gazTouchId = 1;
+		private int frenTouchId = 2;
+		private int vitesDTouchId = 3;
+		private int vitesRTouchId = 4;
 		private int touchId6 = 5;
 
 		private EndStateControl endstate;
@@ -64,9 +64,9 @@ using UnityEngine;
 		[NonSerialized]public static bool guiKontrol;
 		
 		private bool vitesDurumu = false;
-		private bool vitesKontrol=false;
-		private bool vitesKontrol2=false;
-		private bool vites3= true;
+		private bool vitesDKontrol=false;
+		private bool vitesRKontrol=false;
+		private bool inDrive= true;
 		private bool kameraKontrol = false;
 		
 		public Light stopLambasi;
@@ -113,8 +113,8 @@ using UnityEngine;
 				gazDurumu = false;
 				frenDurumu = false;
 				vitesDurumu = false;
-				vitesKontrol = false;
-				vitesKontrol2 = false;
+				vitesDKontrol = false;
+				vitesRKontrol = false;
 				vitesD.enabled = true;
 				vitesR.enabled = false;
 		}
@@ -714,9 +714,9 @@ using UnityEngine;
 					t = Input.touches;
 					len = t.Length;
 					while (i < len) {
-				// Only the finger that pressed the pedal (touchId2) keeps it held, even if it
+				// Only the finger that pressed the pedal (gazTouchId) keeps it held, even if it
 				// slides off. In reverse, holding the gas pedal sets fren instead of gaz.
-				if (t [i].fingerId == touchId2) {
+				if (t [i].fingerId == gazTouchId) {
 					if (vitesDurumu == false) {
 							CarMain.gaz = 1f;
 					}
@@ -748,7 +748,7 @@ using UnityEngine;
 				// runs after the game has ended.
 				if (t [i].phase == TouchPhase.Began && gazPedali.HitTest (t [i].position)) {
 					gazDurumu = true;			
-                	touchId2 = t[i].fingerId;
+                	gazTouchId = t[i].fingerId;
 
 					}
 					i++;
@@ -764,7 +764,7 @@ using UnityEngine;
 				while (i < len) {
 				// The brake holds fren and elFreni at 3 and lights the four brake lights until the
 				// same finger lifts.
-				if (t [i].fingerId == touchId3) {
+				if (t [i].fingerId == frenTouchId) {
 					CarMain.fren = 3f;
 						CarMain.elFreni = 3f;
 						stopLambasi.intensity = 4f;
@@ -797,7 +797,7 @@ using UnityEngine;
 				while (i < len) {
 				if (t [i].phase == TouchPhase.Began && frenPedali.HitTest (t [i].position)) {
 					frenDurumu = true;			
-                	touchId3 = t[i].fingerId;
+                	frenTouchId = t[i].fingerId;
 					
 					}
 					i++;
@@ -810,34 +810,34 @@ using UnityEngine;
 		// A gear change takes two steps. A touch that begins on D records its finger, and on a
 		// later frame, if that finger is still down, the car switches to reverse and the buttons
 		// swap.
-		if(vitesKontrol && !vitesR.enabled) {
+		if(vitesDKontrol && !vitesR.enabled) {
 				
 			i = 0;
 			t = Input.touches;
 			len = t.Length;
 			while (i < len) {
-				if (t [i].fingerId == touchId4) {
+				if (t [i].fingerId == vitesDTouchId) {
 					vitesR.enabled = true;
 					vitesD.enabled = false;
 					vitesDurumu = true;
-					vitesKontrol = false;	
-					vites3 = false;
+					vitesDKontrol = false;	
+					inDrive = false;
 				}
 				
 				++i;
 			}
 				
 		} else {
-			// vites3 is true while in drive, so only the visible button listens for a press.
-			if (vites3) {
+			// While in drive, only the visible D button listens for a press.
+			if (inDrive) {
 					
 					i = 0;
 					t = Input.touches;
 					len = t.Length;
 					while (i < len) {
 				if (t [i].phase == TouchPhase.Began && vitesD.HitTest (t [i].position)) {
-					touchId4 = t[i].fingerId;
-					vitesKontrol = true;
+					vitesDTouchId = t[i].fingerId;
+					vitesDKontrol = true;
 
 					}
 					++i;
@@ -849,34 +849,34 @@ using UnityEngine;
 		}
 		
 		
-				// This mirrors the drive-to-reverse path, using touchId5 and the R button.
-				if(vitesKontrol2 && !vitesD.enabled){
+				// This mirrors the drive-to-reverse path, using vitesRTouchId and the R button.
+				if(vitesRKontrol && !vitesD.enabled){
 				
 			i = 0;
 			t = Input.touches;
 			len = t.Length;
 			while (i < len) {
-				if (t [i].fingerId == touchId5) {
+				if (t [i].fingerId == vitesRTouchId) {
 				vitesR.enabled = false;
 				vitesD.enabled = true;
 				vitesDurumu = false;
-				vitesKontrol2 = false;
-				vites3 = true;
+				vitesRKontrol = false;
+				inDrive = true;
 				}
 				
 				++i;
 			}
 				
 		} else {
-			if (vites3== false) {
+			if (inDrive== false) {
 					
 					i = 0;
 					t = Input.touches;
 					len = t.Length;
 					while (i < len) {
 				if (t [i].phase == TouchPhase.Began && vitesR.HitTest (t [i].position)) {
-					touchId5 = t[i].fingerId;
-					vitesKontrol2 = true;
+					vitesRTouchId = t[i].fingerId;
+					vitesRKontrol = true;
 
 					}
 					i++;
